@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public partial class CharacterControl : MonoBehaviour {
+
+
+	public CharacterControl(){
+	
+	}
+
+	void Start() {
+		animator = GetComponent<Animator>();
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		// Vertical axis is smoothed between -1 and 1, so the animator blends walking gradually.
+		float worker = Input.GetAxis("Vertical");
+		animator.SetFloat("forward", worker); 
+		
+		
+	}
+}
