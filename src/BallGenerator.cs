@@ -1,6 +1,10 @@
 using UnityEngine;
 
 public partial class BallGenerator : MonoBehaviour {
+	public float force;
+	public GameObject ballPrefab;
+	public GameObject camera;
+	float cdTime;
 
 	public BallGenerator() {
 		force = 1000.0f;

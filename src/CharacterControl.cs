@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class CharacterControl : MonoBehaviour {
+	Animator animator;
 
 
 	public CharacterControl(){

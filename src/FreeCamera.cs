@@ -6,6 +6,7 @@ using UnityEngine;
 
 
 public partial class FreeCamera : MonoBehaviour {
+	public float moveSpeed;
 
 	public FreeCamera(){
 		moveSpeed = 5.0f;
