@@ -15,8 +15,7 @@ public partial class CharacterControl : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// Vertical axis is smoothed between -1 and 1, so the animator blends walking gradually.
-		float worker = Input.GetAxis("Vertical");
-		animator.SetFloat("forward", worker); 
+		animator.SetFloat("forward", Input.GetAxis("Vertical"));
 		
 		
 	}
