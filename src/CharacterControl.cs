@@ -3,11 +3,6 @@ using UnityEngine;
 public partial class CharacterControl : MonoBehaviour {
 	Animator animator;
 
-
-	public CharacterControl(){
-	
-	}
-
 	void Start() {
 		animator = GetComponent<Animator>();
 	}
